@@ -32,7 +32,7 @@ namespace CallWebServicesProject
         public void InitializeWebService()
         {
             WebServicesCFT.CFTService aWebServicesCFT = new WebServicesCFT.CFTService();
-            aWebServicesCFT.Url = "http://" + IPAdress + "/bht260" + ServiceName + "/EANKusService.asmx";
+            aWebServicesCFT.Url = "http://" + IPAdress + "/bht260" + ServiceName + "/CFTService.asmx";
             WebServicesCFT = aWebServicesCFT;
         }
     }
