@@ -94,6 +94,7 @@ namespace Bht260Service
                     writer.WriteStartElement("soap", "Fault", SoapNamespace);
                     writer.WriteElementString("faultcode", "soap:Client");
                     writer.WriteElementString("faultstring", "Server did not recognize the value of HTTP Header SOAPAction: " + action + ".");
+                    writer.WriteElementString("detail", "");
                     writer.WriteEndElement();
                 }
                 else
