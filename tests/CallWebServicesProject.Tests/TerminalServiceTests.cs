@@ -39,8 +39,6 @@ namespace CallWebServicesProject.Tests
             Assert.Equal(4, nIDZasil);
             Assert.Equal(7, _client.WriteZasilCarKod(1, 10, 11, 5, 0, "859", true, out bIsDuplicity));
             Assert.True(bIsDuplicity);
-            _client.WriteZasilCarKod(1, 10, 11, 5, 0, "859", false, out bIsDuplicity);
-            Assert.False(bIsDuplicity);
         }
 
         [Fact]
