@@ -105,7 +105,7 @@ namespace CallWebServicesProject.WebServicesCrosDok {
                         fHmotnost,
                         IDNeprevzato,
                         language});
-            // Eight out values follow the data set, at indexes 1 to 9 in out-parameter order, with
+            // Nine out values follow the data set, at indexes 1 to 9 in out-parameter order, with
             // nRetValue always last.
             szInfo = ((string)(results[1]));
             IDTaskOut = ((int)(results[2]));

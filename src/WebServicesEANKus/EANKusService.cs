@@ -430,7 +430,7 @@ namespace CallWebServicesProject.WebServicesEANKus {
         
         /// <remarks/>
         public System.IAsyncResult BeginBHT_Naskl_EAN(int IDUzivatel, int IDTerminal, int IDTask, string szBox, int nTyp, string szCarKod, string szBoxNa, string szInputString, int nInputInt, System.AsyncCallback callback, object asyncState) {
-            // The argument order must stay the same as in BHT_Kont_Naskl_EAN.
+            // The argument order must stay the same as in BHT_Naskl_EAN.
             return this.BeginInvoke("BHT_Naskl_EAN", new object[] {
                         IDUzivatel,
                         IDTerminal,
